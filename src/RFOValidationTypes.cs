@@ -10,6 +10,7 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class PrvaSekcia : ValidationSectionBase
 	{
+		private string _ZiadostOVydanieInstruktorskehoPreukazu;
 		/// <summary>
 		/// ZiadostOVydanieInstruktorskehoPreukazu
 		/// </summary>
@@ -34,6 +35,8 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secZiadatel : ValidationSectionBase
 	{
+		private string _ziadatel_fo_po;
+		private string _ziadatel_fo_poItemName;
 		/// <summary>
 		/// ziadatel_fo_po
 		/// </summary>
@@ -59,6 +62,7 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secPriezvisko : ValidationSectionBase
 	{
+		private string _ziadatelFOPriezvisko;
 		/// <summary>
 		/// ziadatelFOPriezvisko
 		/// </summary>
@@ -74,6 +78,8 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secTitulZa : ValidationSectionBase
 	{
+		private string _titulZaFO;
+		private string _titulZaFOItemName;
 		/// <summary>
 		/// titulZaFO
 		/// </summary>
@@ -95,6 +101,7 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secKrsneMenoFO : ValidationSectionBase
 	{
+		private string _ziadatelFOMeno;
 		/// <summary>
 		/// ziadatelFOMeno
 		/// </summary>
@@ -109,6 +116,8 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secTitulPred : ValidationSectionBase
 	{
+		private string _titulPredFO;
+		private string _titulPredFOItemName;
 		/// <summary>
 		/// titulPredFO
 		/// </summary>
@@ -133,6 +142,13 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secMenoFO : ValidationSectionBase
 	{
+		private List<secPriezvisko> _secPriezvisko;
+		private List<secTitulZa> _secTitulZa;
+		private string _statneObcianstvoFO;
+		private string _statneObcianstvoFOItemName;
+		private string _ziadatelFODatumNarodenia;
+		private List<secKrsneMenoFO> _secKrsneMenoFO;
+		private List<secTitulPred> _secTitulPred;
 		/// <summary>
 		/// secPriezvisko
 		/// </summary>
@@ -193,6 +209,9 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class pomSekciaCisloFO : ValidationSectionBase
 	{
+		private string _adresaFOSupCislo;
+		private string _lbl_lomka1FO;
+		private string _adresaFOOrientCislo;
 		/// <summary>
 		/// adresaFOSupCislo
 		/// </summary>
@@ -225,6 +244,20 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secAdresaZiadatelaFO : ValidationSectionBase
 	{
+		private string _adresaFOStat;
+		private string _adresaFOUlica;
+		private string _adresaFOPSC;
+		private string _adresaFOStatItemName;
+		private string _AdresaFOOkres;
+		private string _AdresaFOOkresNonCodeList;
+		private string _AdresaFOOkresItemName;
+		private string _adresaFOObec;
+		private List<pomSekciaCisloFO> _pomSekciaCisloFO;
+		private string _adresaFOObecNonCodeList;
+		private string _adresaFOObecItemName;
+		private string _AdresaFOKraj;
+		private string _AdresaFOKrajNonCodeList;
+		private string _AdresaFOKrajItemName;
 		/// <summary>
 		/// adresaFOStat
 		/// </summary>
@@ -332,6 +365,9 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secTelefony1 : ValidationSectionBase
 	{
+		private string _TelephoneType1;
+		private string _TelephoneType1ItemName;
+		private string _FormattedNumber1;
 		/// <summary>
 		/// TelephoneType1
 		/// </summary>
@@ -361,6 +397,8 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class PomocnaSeckia1 : ValidationSectionBase
 	{
+		private string _Address11;
+		private string _Adress21;
 		/// <summary>
 		/// Address11
 		/// </summary>
@@ -383,6 +421,8 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secKontaktInformaciePO1 : ValidationSectionBase
 	{
+		private List<secTelefony1> _secTelefony1;
+		private List<PomocnaSeckia1> _PomocnaSeckia1;
 		/// <summary>
 		/// secTelefony1
 		/// </summary>
@@ -405,6 +445,9 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class pomSekciaKoreCisloFO : ValidationSectionBase
 	{
+		private string _adresaFOKorenSupCislo;
+		private string _lbl_lomka2FO;
+		private string _AdresaFOKorenOrientCislo;
 		/// <summary>
 		/// adresaFOKorenSupCislo
 		/// </summary>
@@ -435,6 +478,20 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secKorespodencnaAdresaZiadatelaFO : ValidationSectionBase
 	{
+		private string _AdresaFOKorenStat;
+		private string _adresaFOKorenUlica;
+		private string _adresaFOKorenPSC;
+		private string _AdresaFOKorenStatItemName;
+		private string _AdresaKorenFOOkres;
+		private string _AdresaKorenFOOkresNonCodeList;
+		private string _AdresaKorenFOOkresItemName;
+		private string _adresaFOKoreObec;
+		private List<pomSekciaKoreCisloFO> _pomSekciaKoreCisloFO;
+		private string _adresaFOKoreObecNonCodeList;
+		private string _adresaFOKoreObecItemName;
+		private string _AdresaKorenFOKraj;
+		private string _AdresaKorenFOKrajNonCodeList;
+		private string _AdresaKorenFOKrajItemName;
 		/// <summary>
 		/// AdresaFOKorenStat
 		/// </summary>
@@ -541,6 +598,7 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secKorespodencnaAdresaZiadatelaFOHelp : ValidationSectionBase
 	{
+		private List<secKorespodencnaAdresaZiadatelaFO> _secKorespodencnaAdresaZiadatelaFO;
 		/// <summary>
 		/// secKorespodencnaAdresaZiadatelaFO
 		/// </summary>
@@ -557,6 +615,10 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secZIadatelFO : ValidationSectionBase
 	{
+		private List<secMenoFO> _secMenoFO;
+		private List<secAdresaZiadatelaFO> _secAdresaZiadatelaFO;
+		private List<secKontaktInformaciePO1> _secKontaktInformaciePO1;
+		private List<secKorespodencnaAdresaZiadatelaFOHelp> _secKorespodencnaAdresaZiadatelaFOHelp;
 		/// <summary>
 		/// secMenoFO
 		/// </summary>
@@ -593,6 +655,9 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secIdentifInformacieFOpod : ValidationSectionBase
 	{
+		private string _ziadatelFOPodICO;
+		private string _ziadatelFOPod_Pravnaforma;
+		private string _ziadatelFOPod_PravnaformaItemName;
 		/// <summary>
 		/// ziadatelFOPodICO
 		/// </summary>
@@ -622,6 +687,9 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class pomSekciaCisloFOP : ValidationSectionBase
 	{
+		private string _adresaFOPSupCislo;
+		private string _lbl_lomka1FOP;
+		private string _adresaFOPOrientCislo;
 		/// <summary>
 		/// adresaFOPSupCislo
 		/// </summary>
@@ -652,6 +720,20 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secAdresaZiadatelaFOP : ValidationSectionBase
 	{
+		private string _adresaFOPUlica;
+		private string _adresaFOPPSC;
+		private string _adresaFOPStat;
+		private string _adresaFOPStatItemName;
+		private string _AdresaFOPOkres;
+		private string _AdresaFOPOkresNonCodeList;
+		private string _AdresaFOPOkresItemName;
+		private string _adresaFOPObec;
+		private List<pomSekciaCisloFOP> _pomSekciaCisloFOP;
+		private string _adresaFOPObecNonCodeList;
+		private string _adresaFOPObecItemName;
+		private string _AdresaFOPKraj;
+		private string _AdresaFOPKrajNonCodeList;
+		private string _AdresaFOPKrajItemName;
 		/// <summary>
 		/// adresaFOPUlica
 		/// </summary>
@@ -757,6 +839,9 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secTelefony2 : ValidationSectionBase
 	{
+		private string _TelephoneType2;
+		private string _TelephoneType2ItemName;
+		private string _FormattedNumber2;
 		/// <summary>
 		/// TelephoneType2
 		/// </summary>
@@ -786,6 +871,8 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class PomocnaSeckia12 : ValidationSectionBase
 	{
+		private string _Address12;
+		private string _Adress22;
 		/// <summary>
 		/// Address12
 		/// </summary>
@@ -807,6 +894,8 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secKontaktInformaciePO2 : ValidationSectionBase
 	{
+		private List<secTelefony2> _secTelefony2;
+		private List<PomocnaSeckia12> _PomocnaSeckia12;
 		/// <summary>
 		/// secTelefony2
 		/// </summary>
@@ -829,6 +918,9 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class pomSekciaKoreCisloFOP : ValidationSectionBase
 	{
+		private string _adresaFOPKorenSupCislo;
+		private string _lbl_lomka2FOP;
+		private string _AdresaFOPKorenOrientCislo;
 		/// <summary>
 		/// adresaFOPKorenSupCislo
 		/// </summary>
@@ -858,6 +950,20 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secKorespodencnaAdresaZiadatelaFOP : ValidationSectionBase
 	{
+		private string _adresaFOPKorenUlica;
+		private string _adresaFOPKorenPSC;
+		private string _AdresaFOPKorenStat;
+		private string _AdresaFOPKorenStatItemName;
+		private string _AdresaKorenFOPOkres;
+		private string _AdresaKorenFOPOkresNonCodeList;
+		private string _AdresaKorenFOPOkresItemName;
+		private string _adresaFOPKoreObec;
+		private List<pomSekciaKoreCisloFOP> _pomSekciaKoreCisloFOP;
+		private string _adresaFOPKoreObecNonCodeList;
+		private string _adresaFOPKoreObecItemName;
+		private string _AdresaKorenFOPKraj;
+		private string _AdresaKorenFOPKrajNonCodeList;
+		private string _AdresaKorenFOPKrajItemName;
 		/// <summary>
 		/// adresaFOPKorenUlica
 		/// </summary>
@@ -963,6 +1069,7 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secKorespodencnaAdresaZiadatelaFOPHelp : ValidationSectionBase
 	{
+		private List<secKorespodencnaAdresaZiadatelaFOP> _secKorespodencnaAdresaZiadatelaFOP;
 		/// <summary>
 		/// secKorespodencnaAdresaZiadatelaFOP
 		/// </summary>
@@ -978,6 +1085,11 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secZiadatelPOPod : ValidationSectionBase
 	{
+		private string _ziadatelFOPodMeno;
+		private List<secIdentifInformacieFOpod> _secIdentifInformacieFOpod;
+		private List<secAdresaZiadatelaFOP> _secAdresaZiadatelaFOP;
+		private List<secKontaktInformaciePO2> _secKontaktInformaciePO2;
+		private List<secKorespodencnaAdresaZiadatelaFOPHelp> _secKorespodencnaAdresaZiadatelaFOPHelp;
 		/// <summary>
 		/// ziadatelFOPodMeno
 		/// </summary>
@@ -1020,6 +1132,9 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class pomSekciaCislo : ValidationSectionBase
 	{
+		private string _adresaSupCislo;
+		private string _lbl_lomka1;
+		private string _AdresaOrientCislo;
 		/// <summary>
 		/// adresaSupCislo
 		/// </summary>
@@ -1051,6 +1166,20 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secAdresaZiadatelaPO : ValidationSectionBase
 	{
+		private string _adresaPOUlica;
+		private string _adresaPOPSC;
+		private string _AdresaStat;
+		private string _AdresaStatItemName;
+		private string _AdresaPOOkres;
+		private string _AdresaPOOkresNonCodeList;
+		private string _AdresaPOOkresItemName;
+		private string _adresaPOObecItemName;
+		private List<pomSekciaCislo> _pomSekciaCislo;
+		private string _adresaPOObecItemNameNonCodeList;
+		private string _adresaPOObecItemNameItemName;
+		private string _AdresaPOKraj;
+		private string _AdresaPOKrajNonCodeList;
+		private string _AdresaPOKrajItemName;
 		/// <summary>
 		/// adresaPOUlica
 		/// </summary>
@@ -1157,6 +1286,9 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secIdentifInformaciePO : ValidationSectionBase
 	{
+		private string _ziadatelPOICO;
+		private string _ziadatelPO_PravnaForma;
+		private string _ziadatelPO_PravnaFormaItemName;
 		/// <summary>
 		/// ziadatelPOICO
 		/// </summary>
@@ -1186,6 +1318,9 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class pomSekciaKoreCislo : ValidationSectionBase
 	{
+		private string _adresaKorenSupCislo;
+		private string _lbl_lomka2;
+		private string _AdresaKorenOrientCislo;
 		/// <summary>
 		/// adresaKorenSupCislo
 		/// </summary>
@@ -1216,6 +1351,20 @@ namespace eGO.ValidationTypes.FormVersion.v191
 	/// </summary>
 	public class secKorespodencnaAdresaZiadatela : ValidationSectionBase
 	{
+		private string _adresaKorenUlica;
+		private string _adresaKorenPSC;
+		private string _AdresaKorenStat;
+		private string _AdresaKorenStatItemName;
+		private string _AdresaKorenPOOkres;
+		private string _AdresaKorenPOOkresNonCodeList;
+		private string _AdresaKorenPOOkresItemName;
+		private string _adresaKoreObec;
+		private List<pomSekciaKoreCislo> _pomSekciaKoreCislo;
+		private string _adresaKoreObecNonCodeList;
+		private string _adresaKoreObecItemName;
+		private string _AdresaKorenPOKraj;
+		private string _AdresaKorenPOKrajNonCodeList;
+		private string _AdresaKorenPOKrajItemName;
 		/// <summary>
 		/// adresaKorenUlica
 		/// </summary>

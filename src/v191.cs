@@ -10,6 +10,9 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class secTelefony3 : ValidationSectionBase
     {
+        private String _TelephoneType3;
+        private String _TelephoneType3ItemName;
+        private String _FormattedNumber3;
         /// <summary>
         /// The code value and its ItemName display text travel as a pair of independent strings.
         /// Updating one does not update the other, so validators must not assume they agree.
@@ -62,6 +65,8 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class PomocnaSeckia13 : ValidationSectionBase
     {
+        private String _Address13;
+        private String _Adress23;
         /// <summary>
         /// The two address lines are independent strings. Either may be null or empty.
         /// </summary>
@@ -94,6 +99,8 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class secKontaktInformaciePO3 : ValidationSectionBase
     {
+        private List<eGO.ValidationTypes.FormVersion.v191.secTelefony3> _secTelefony3;
+        private List<eGO.ValidationTypes.FormVersion.v191.PomocnaSeckia13> _PomocnaSeckia13;
         /// <summary>
         /// The setter stores the list reference it is given. Items that the caller adds or removes
         /// after assignment are therefore seen by this section too.
@@ -131,6 +138,11 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class secZiadatelPO : ValidationSectionBase
     {
+        private String _ziadatelPOMeno;
+        private List<eGO.ValidationTypes.FormVersion.v191.secAdresaZiadatelaPO> _secAdresaZiadatelaPO;
+        private List<eGO.ValidationTypes.FormVersion.v191.secIdentifInformaciePO> _secIdentifInformaciePO;
+        private List<eGO.ValidationTypes.FormVersion.v191.secKorespodencnaAdresaZiadatela> _secKorespodencnaAdresaZiadatela;
+        private List<eGO.ValidationTypes.FormVersion.v191.secKontaktInformaciePO3> _secKontaktInformaciePO3;
         /// <summary>
         /// The company name is a single string. It is stored exactly as entered.
         /// </summary>
@@ -201,6 +213,8 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class SectionDruhDopravy : ValidationSectionBase
     {
+        private String _NakladnaDoprava;
+        private String _OsobnaDoprava;
         /// <summary>
         /// Both transport kinds are separate strings rather than one choice. Both, one or neither
         /// may be set, and any rule about them needs an explicit check.
@@ -234,6 +248,7 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class secPriezviskoVeduci : ValidationSectionBase
     {
+        private String _ziadatelPriezviskoVeduci;
         public String ziadatelPriezviskoVeduci
         {
             get
@@ -252,6 +267,8 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class secTitulZaVeduci : ValidationSectionBase
     {
+        private String _titulZaVeduci;
+        private String _titulZaVeduciItemName;
         /// <summary>
         /// The title after the name is split out into its own list section, together with its
         /// display name.
@@ -285,6 +302,7 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class secKrsneMenoVeduci : ValidationSectionBase
     {
+        private String _ziadatelMenoVeduci;
         public String ziadatelMenoVeduci
         {
             get
@@ -303,6 +321,8 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class secTitulPredVeduci : ValidationSectionBase
     {
+        private String _titulPredVeduci;
+        private String _titulPredVeduciItemName;
         /// <summary>
         /// The title before the name is also kept in its own list section, so a person may have
         /// zero or several entries.
@@ -336,6 +356,13 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class secMenoVeduci : ValidationSectionBase
     {
+        private List<eGO.ValidationTypes.FormVersion.v191.secPriezviskoVeduci> _secPriezviskoVeduci;
+        private List<eGO.ValidationTypes.FormVersion.v191.secTitulZaVeduci> _secTitulZaVeduci;
+        private String _VztahKPodniku;
+        private String _VztahKPodnikuItemName;
+        private String _DatumNarodeniaVeduci;
+        private List<eGO.ValidationTypes.FormVersion.v191.secKrsneMenoVeduci> _secKrsneMenoVeduci;
+        private List<eGO.ValidationTypes.FormVersion.v191.secTitulPredVeduci> _secTitulPredVeduci;
         /// <summary>
         /// The surname, titles and given name are each wrapped in their own section list, while the
         /// relationship and birth date are plain strings on this section.
@@ -432,6 +459,9 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class pomSekciaCisloVeduci : ValidationSectionBase
     {
+        private String _adresaSupCisloVeduci;
+        private String _lbl_lomka1Veduci;
+        private String _adresaOrientCisloVeduci;
         /// <summary>
         /// Both house numbers are strings. Leading zeros or letter suffixes are kept as entered.
         /// </summary>
@@ -479,6 +509,20 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class secAdresaZiadatelaVeduci : ValidationSectionBase
     {
+        private String _adresaStatVeduci;
+        private String _adresaUlicaVeduci;
+        private String _adresaPSCVeduci;
+        private String _adresaStatVeduciItemName;
+        private String _AdresaOkresVeduci;
+        private String _AdresaOkresVeduciNonCodeList;
+        private String _AdresaOkresVeduciItemName;
+        private String _adresaObecVeduci;
+        private List<eGO.ValidationTypes.FormVersion.v191.pomSekciaCisloVeduci> _pomSekciaCisloVeduci;
+        private String _adresaObecVeduciNonCodeList;
+        private String _adresaObecVeduciItemName;
+        private String _AdresaKrajVeduci;
+        private String _AdresaKrajVeduciNonCodeList;
+        private String _AdresaKrajVeduciItemName;
         /// <summary>
         /// The state code and its ItemName are separate strings. Changing the code leaves the
         /// display name stale unless the caller sets it too.
@@ -661,6 +705,10 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class SectionOsvedcenie : ValidationSectionBase
     {
+        private String _CisloOsvedcenia;
+        private String _StatVydania;
+        private String _StatVydaniaItemName;
+        private String _datumVydania;
         /// <summary>
         /// The certificate number is free text, and its format is enforced only by whatever
         /// validation rules are applied to this section.
@@ -723,6 +771,9 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class secIdentificUdajePomocna : ValidationSectionBase
     {
+        private List<eGO.ValidationTypes.FormVersion.v191.secMenoVeduci> _secMenoVeduci;
+        private List<eGO.ValidationTypes.FormVersion.v191.secAdresaZiadatelaVeduci> _secAdresaZiadatelaVeduci;
+        private List<eGO.ValidationTypes.FormVersion.v191.SectionOsvedcenie> _SectionOsvedcenie;
         /// <summary>
         /// Each of these three lists is independent. A form instance can carry a name list but no
         /// address or certificate list, so checks on one must not assume the others are present.
@@ -767,6 +818,7 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class SectionVeduciDopravyHelp : ValidationSectionBase
     {
+        private List<eGO.ValidationTypes.FormVersion.v191.secIdentificUdajePomocna> _secIdentificUdajePomocna;
         public List<eGO.ValidationTypes.FormVersion.v191.secIdentificUdajePomocna> secIdentificUdajePomocna
         {
             get
@@ -785,6 +837,7 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class SectionVeduciDopravy : ValidationSectionBase
     {
+        private List<eGO.ValidationTypes.FormVersion.v191.SectionVeduciDopravyHelp> _SectionVeduciDopravyHelp;
         /// <summary>
         /// The transport manager data sits four list levels deep: SectionVeduciDopravy holds
         /// SectionVeduciDopravyHelp, which holds secIdentificUdajePomocna, which holds the name,
@@ -809,6 +862,7 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class SectionPocetKopii : ValidationSectionBase
     {
+        private String _VydanieOverenychKopii;
         /// <summary>
         /// The copy count is a string, not a number. A value such as "3" or a non-numeric entry is
         /// stored as given, and any numeric range check must parse it first.
@@ -831,6 +885,8 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class SectionRozhodnutie : ValidationSectionBase
     {
+        private String _CisloRozhodnutia1;
+        private String _DatumVydaniaRozhodnutia;
         /// <summary>
         /// The decision number is free text and is stored without any format check.
         /// </summary>
@@ -867,6 +923,7 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class SectionDalsieNalezitosti : ValidationSectionBase
     {
+        private String _Poznamka;
         /// <summary>
         /// The note is unrestricted text, and it may be null or empty.
         /// </summary>
@@ -888,6 +945,17 @@ namespace eGO.ValidationTypes.FormVersion.v191
     /// </summary>
     public partial class ZiadostOudelenieLicencieSpolocenstva : ValidationSectionBase
     {
+        private List<eGO.ValidationTypes.FormVersion.v191.PrvaSekcia> _PrvaSekcia;
+        private List<eGO.ValidationTypes.FormVersion.v191.secVolnyRiadok> _secVolnyRiadok;
+        private List<eGO.ValidationTypes.FormVersion.v191.secZiadatel> _secZiadatel;
+        private List<eGO.ValidationTypes.FormVersion.v191.secZIadatelFO> _secZIadatelFO;
+        private List<eGO.ValidationTypes.FormVersion.v191.secZiadatelPOPod> _secZiadatelPOPod;
+        private List<eGO.ValidationTypes.FormVersion.v191.secZiadatelPO> _secZiadatelPO;
+        private List<eGO.ValidationTypes.FormVersion.v191.SectionDruhDopravy> _SectionDruhDopravy;
+        private List<eGO.ValidationTypes.FormVersion.v191.SectionVeduciDopravy> _SectionVeduciDopravy;
+        private List<eGO.ValidationTypes.FormVersion.v191.SectionPocetKopii> _SectionPocetKopii;
+        private List<eGO.ValidationTypes.FormVersion.v191.SectionRozhodnutie> _SectionRozhodnutie;
+        private List<eGO.ValidationTypes.FormVersion.v191.SectionDalsieNalezitosti> _SectionDalsieNalezitosti;
         /// <summary>
         /// The root section of the form. Every child is a list of sections and may be null or
         /// empty, so validation rules that require a section must check for that explicitly.
